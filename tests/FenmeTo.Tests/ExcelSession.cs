@@ -1,0 +1,49 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Excel;
+using Microsoft.Office.Tools;
+using Microsoft.Office.Tools.Ribbon;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FenmeTo.Tests
+{
+    public sealed class ExcelSession : IDisposable
+    {
+        private readonly ExcelWindow window;
+
+        public ExcelSession(params string[] csvLines)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, csvLines);
+            this.Host = new ExcelHost(path);
+            this.window = new ExcelWindow(this.Host);
+            this.window.Show();
+        }
+
+        public ExcelHost Host { get; private set; }
+
+        public RibbonToggleButton Toggle
+        {
+            get { return this.Host.Ribbons.Cast<RibbonBase>().SelectMany(r => r.Tabs).SelectMany(t => t.Groups).SelectMany(g => g.Items).OfType<RibbonToggleButton>().Single(); }
+        }
+
+        public CustomTaskPane Pane
+        {
+            get { return this.Host.TaskPanes.Single(); }
+        }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)this.Pane.Control.Controls.Find(name, true).Single();
+        }
+
+        public void Dispose()
+        {
+            this.window.Close();
+        }
+    }
+}
