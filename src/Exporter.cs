@@ -530,6 +530,66 @@ namespace FenmeTo
             }
             return new Worksheet[] { sheet, dirty };
         }
+
+        public void Export(ExportArgs args, Worksheet source, Workbook workbook)
+        {
+            int lastRow = source.UsedRange.Rows.Count;
+            foreach (SDef sdef in TabColumns.Values)
+            {
+                if (!sdef.DoImport(args))
+                {
+                    continue;
+                }
+                Worksheet sheet = this.FindOrCreateSheet(workbook, sdef.Name)[0];
+                int row = 1;
+                foreach (CDef cdef in sdef.Cols)
+                {
+                    this.SetCell(sheet, cdef, row, cdef.Name);
+                }
+                for (int sourceRow = 2; sourceRow <= lastRow; sourceRow++)
+                {
+                    if (sdef.Collapse && sdef.Cols.TrueForAll(c => this.ReadSource(source, c.SourceCol(args), sourceRow) == null))
+                    {
+                        continue;
+                    }
+                    row++;
+                    foreach (CDef cdef in sdef.Cols)
+                    {
+                        this.SetCell(sheet, cdef, row, this.GetValue(source, cdef, args, sourceRow));
+                    }
+                }
+            }
+            this.SetDocumentProperty(AlnevanExportDefinition, ExportNameDefinition, workbook);
+        }
+
+        private object GetValue(Worksheet source, CDef cdef, ExportArgs args, int sourceRow)
+        {
+            switch (cdef.SourceCol(args))
+            {
+                case "ROW_NUMBER":
+                    return sourceRow - 1;
+                case "REFERENCE_COLUMN":
+                    return "RowNumber";
+                default:
+                    return this.ReadSource(source, cdef.SourceCol(args), sourceRow) ?? cdef.Default;
+            }
+        }
+
+        private object ReadSource(Worksheet source, string sourceCol, int sourceRow)
+        {
+            if (sourceCol == null || sourceCol == "ROW_NUMBER" || sourceCol == "REFERENCE_COLUMN")
+            {
+                return null;
+            }
+            return source.get_Range(sourceCol + sourceRow).Value2;
+        }
+
+        private void SetCell(Worksheet sheet, CDef cdef, int row, object value)
+        {
+            Range cell = sheet.get_Range(cdef.Col + row);
+            cell.NumberFormat = cdef.Format;
+            cell.Value2 = value;
+        }
     }
 
     public class ExcelUtils

@@ -30,6 +30,7 @@ namespace FenmeTo
 
         private void taskPaneControl_OnStartExport(object sender, ExportArgs e)
         {
+            new Exporter().Export(e, this.sourceSheet, (Excel.Workbook)this.sourceSheet.Parent);
         }
 
         private void taskPaneControl_OnCancelExport(object sender)

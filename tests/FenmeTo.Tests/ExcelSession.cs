@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Excel;
+using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Tools;
 using Microsoft.Office.Tools.Ribbon;
 using Xunit;
@@ -39,6 +40,21 @@ namespace FenmeTo.Tests
         public T Find<T>(string name) where T : Control
         {
             return (T)this.Pane.Control.Controls.Find(name, true).Single();
+        }
+
+        public Worksheet Sheet(string name)
+        {
+            return this.Host.Workbook.Worksheets.Cast<Worksheet>().SingleOrDefault(s => s.Name == name);
+        }
+
+        public object Cell(string sheetName, string address)
+        {
+            return this.Sheet(sheetName).get_Range(address).Value2;
+        }
+
+        public void Export(ExportArgs args)
+        {
+            new Exporter().Export(args, this.Sheet("Sheet1"), this.Host.Workbook);
         }
 
         public void Dispose()
