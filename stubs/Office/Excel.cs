@@ -40,7 +40,6 @@ namespace Microsoft.Office.Interop.Excel
         {
             var workbook = new Workbook();
             Worksheet sheet = workbook.Worksheets.Add();
-            sheet.Name = "Sheet1";
             using (var parser = new CsvParser(new StreamReader(Filename), CultureInfo.InvariantCulture))
             {
                 for (int row = 1; parser.Read(); row++)
