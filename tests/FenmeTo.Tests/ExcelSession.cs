@@ -37,9 +37,19 @@ namespace FenmeTo.Tests
             get { return this.Host.TaskPanes.Single(); }
         }
 
+        public static T Find<T>(Control pane, string name) where T : Control
+        {
+            return (T)pane.Controls.Find(name, true).Single();
+        }
+
+        public static ComboBox[] Pickers(Control pane, params string[] tabNames)
+        {
+            return tabNames.SelectMany(t => Find<TabPage>(pane, t).Controls.OfType<ComboBox>()).ToArray();
+        }
+
         public T Find<T>(string name) where T : Control
         {
-            return (T)this.Pane.Control.Controls.Find(name, true).Single();
+            return Find<T>(this.Pane.Control, name);
         }
 
         public Worksheet Sheet(string name)

@@ -15,7 +15,7 @@ namespace FenmeTo.Tests
 
                 Assert.True(excel.Pane.Visible);
                 Assert.Equal("Import Wizard", excel.Pane.Title);
-                var pickers = new[] { "tabPageCompany", "tabPageOffice", "tabPageContact" }.SelectMany(t => excel.Find<TabPage>(t).Controls.OfType<ComboBox>()).ToArray();
+                var pickers = ExcelSession.Pickers(excel.Pane.Control, "tabPageCompany", "tabPageOffice", "tabPageContact");
                 Assert.Equal(43, pickers.Length);
                 Assert.All(pickers, p => Assert.Equal(new[] { "", "A - Company", "B - First Name" }, p.Items.Cast<object>().Select(p.GetItemText)));
 

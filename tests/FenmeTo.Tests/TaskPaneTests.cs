@@ -11,12 +11,12 @@ namespace FenmeTo.Tests
 
         private T Find<T>(string name) where T : Control
         {
-            return (T)this.pane.Controls.Find(name, true).Single();
+            return ExcelSession.Find<T>(this.pane, name);
         }
 
         private ComboBox[] Pickers(string tabName)
         {
-            return this.Find<TabPage>(tabName).Controls.OfType<ComboBox>().ToArray();
+            return ExcelSession.Pickers(this.pane, tabName);
         }
 
         [Fact]
@@ -29,7 +29,7 @@ namespace FenmeTo.Tests
 
             this.pane.FillCombosGivenHeaders(headers);
 
-            var pickers = this.Pickers("tabPageCompany").Concat(this.Pickers("tabPageOffice")).Concat(this.Pickers("tabPageContact")).ToArray();
+            var pickers = ExcelSession.Pickers(this.pane, "tabPageCompany", "tabPageOffice", "tabPageContact");
             Assert.Equal(43, pickers.Length);
             foreach (ComboBox picker in pickers)
             {
