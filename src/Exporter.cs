@@ -113,6 +113,14 @@ namespace FenmeTo
         public void SetDocumentProperty(string propertyName, string propertyValue, Workbook workBk)
         {
             var properties = workBk.CustomDocumentProperties;
+            foreach (DocumentProperty property in (DocumentProperties)properties)
+            {
+                if (property.Name == propertyName)
+                {
+                    property.Value = propertyValue;
+                    return;
+                }
+            }
             properties.GetType().InvokeMember(
               "Add",
               System.Reflection.BindingFlags.InvokeMethod,
@@ -541,6 +549,7 @@ namespace FenmeTo
                     continue;
                 }
                 Worksheet sheet = this.FindOrCreateSheet(workbook, sdef.Name)[0];
+                sheet.UsedRange.ClearContents();
                 int row = 1;
                 foreach (CDef cdef in sdef.Cols)
                 {

@@ -23,7 +23,8 @@ namespace FenmeTo
             if (this.TaskPane.Visible)
             {
                 this.sourceSheet = (Excel.Worksheet)this.Application.ActiveSheet;
-                this.taskPaneControl.FillCombosGivenHeaders((System.Array)this.sourceSheet.UsedRange.Rows[1].Value2);
+                object headers = this.sourceSheet.UsedRange.Rows[1].Value2;
+                this.taskPaneControl.FillCombosGivenHeaders(headers as System.Array ?? new[,] { { headers } });
             }
             this.ribbon.toggleButton.Checked = this.TaskPane.Visible;
         }

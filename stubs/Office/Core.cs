@@ -13,7 +13,7 @@ namespace Microsoft.Office.Core
     {
         public string Name { get; internal set; }
 
-        public object Value { get; internal set; }
+        public object Value { get; set; }
     }
 
     public class DocumentProperties : IEnumerable
@@ -27,6 +27,10 @@ namespace Microsoft.Office.Core
 
         public DocumentProperty Add(string Name, bool LinkToContent, object Type, object Value)
         {
+            if (this[Name] != null)
+            {
+                throw new System.ArgumentException("The workbook already has a custom property named " + Name + ".");
+            }
             var property = new DocumentProperty { Name = Name, Value = Value };
             this.properties.Add(property);
             return property;

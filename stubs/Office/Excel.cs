@@ -204,6 +204,18 @@ namespace Microsoft.Office.Interop.Excel
             set { this.sheet.Formats[Tuple.Create(this.top, this.left)] = value; }
         }
 
+        public object ClearContents()
+        {
+            for (int row = this.top; row <= this.bottom; row++)
+            {
+                for (int column = this.left; column <= this.right; column++)
+                {
+                    this.sheet.Values.Remove(Tuple.Create(row, column));
+                }
+            }
+            return true;
+        }
+
         private object Get(Dictionary<Tuple<int, int>, object> cells, int row, int column, object blank)
         {
             object value;

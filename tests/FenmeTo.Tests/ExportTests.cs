@@ -58,6 +58,19 @@ namespace FenmeTo.Tests
         }
 
         [Fact]
+        public void ExportingAgainReplacesTheEarlierRowsAndProperty()
+        {
+            using (var excel = new ExcelSession("First Name,Last Name", "Anna,Berg", ",Cole"))
+            {
+                excel.Export(new ExportArgs { DoImportContacts = true, ColContactFirstName = "A", ColContactLastName = "B" });
+                excel.Export(new ExportArgs { DoImportContacts = true, ColContactFirstName = "A" });
+
+                Assert.Equal(new object[] { "Anna", null, null, null }, new[] { "D2", "E2", "A3", "E3" }.Select(a => excel.Cell("Person", a)));
+                Assert.Equal("ContactListDataExport", Assert.Single(((DocumentProperties)excel.Host.Workbook.CustomDocumentProperties).Cast<DocumentProperty>()).Value);
+            }
+        }
+
+        [Fact]
         public void UncheckedBoxLeavesItsSheetOut()
         {
             using (var excel = new ExcelSession("First Name,Company", "Anna,Northwind"))

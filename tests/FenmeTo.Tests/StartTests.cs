@@ -25,5 +25,16 @@ namespace FenmeTo.Tests
                 Assert.False(excel.Toggle.Checked);
             }
         }
+
+        [Fact]
+        public void AOneColumnSheetListsItsOnlyHeader()
+        {
+            using (var excel = new ExcelSession("Company", "Contoso"))
+            {
+                excel.Toggle.PerformClick();
+
+                Assert.All(ExcelSession.Pickers(excel.Pane.Control, "tabPageCompany"), p => Assert.Equal(new[] { "", "A - Company" }, p.Items.Cast<object>().Select(p.GetItemText)));
+            }
+        }
     }
 }
