@@ -24,8 +24,7 @@ namespace FenmeTo {
 
         private void checkbox_CheckedChanged(object sender, EventArgs e) {
             CheckBox cb = (CheckBox)sender;
-            Control c = cb.Parent;
-            TabPage tab = (TabPage)c;
+            TabPage tab = (TabPage)cb.Parent;
             foreach (Object control in tab.Controls) {
                 if (control is ComboBox) {
                     ((ComboBox)control).Enabled = cb.Checked;
